@@ -1,0 +1,128 @@
+using System;
+using System.Globalization;
+using System.Windows.Forms;
+
+namespace RPNScientificControl
+{
+	/// <summary>
+	/// The calculator's screen and keys. Every key hands its name to the one Process, PRM, and
+	/// the screen is then drawn again from PRM's strings.
+	/// </summary>
+	public partial class RPNView : UserControl
+	{
+		public Process PRM = new Process();
+
+		public RPNView()
+		{
+			InitializeComponent();
+			// Process reads the culture and its separators on every entry.
+			PRM.Culture = CultureInfo.CurrentCulture;
+			NumberFormatInfo nfi = PRM.Culture.NumberFormat;
+			PRM.NumberSeparator = PRM.LocalNumberSeparator = nfi.NumberDecimalSeparator;
+			PRM.GroupSeparator = PRM.LocalGroupSeparator = nfi.NumberGroupSeparator;
+			PRM.Currency = PRM.LocalCurrency = nfi.CurrencySymbol;
+			UpdateResults();
+		}
+
+		/// <summary>
+		/// kind 0 has no operand, 1 works on X, 2 on Y and X, and 4 is a digit.
+		/// </summary>
+		public void Process(int kind, string name)
+		{
+			switch (kind)
+			{
+				case 0:
+					PRM.ProcessZeroFunction(name);
+					break;
+				case 1:
+					PRM.Process1Function(name);
+					break;
+				case 2:
+					PRM.Process2Function(name);
+					break;
+				case 4:
+					PRM.ProcessNumber(name);
+					break;
+			}
+			UpdateResults();
+		}
+
+		public void UpdateResults()
+		{
+			labelDisplay.Text = PRM.result0;
+			labelEntry.Text = PRM.entry;
+			labelExponent.Text = PRM.exponent;
+			labelX.Text = PRM.result0;
+			labelY.Text = PRM.result1;
+			labelZ.Text = PRM.result2;
+			labelT.Text = PRM.result3;
+			labelStatus.Text = PRM.statusText;
+			// The button names the mode it switches to.
+			buttonRadDegree.Text = PRM.rad ? "DEG" : "RAD";
+		}
+
+		public void ClearAll()
+		{
+			PRM.numberStack.Clear();
+			Array.Clear(PRM.memory, 0, PRM.memory.Length);
+			PRM.entry = "";
+			PRM.exponent = "";
+			PRM.LastX = 0.0;
+			PRM.ClearFlags();
+			PRM.SetStack();
+			UpdateResults();
+		}
+
+		/// <summary>
+		/// Pushes the number on the clipboard; Process shows its own message when there is none.
+		/// </summary>
+		public void ProcessPaste()
+		{
+			PRM.Paste();
+			UpdateResults();
+		}
+
+		private void ZeroFunction_Click(object sender, EventArgs e)
+		{
+			Process(0, ((Button)sender).Name);
+		}
+
+		private void OneFunction_Click(object sender, EventArgs e)
+		{
+			Process(1, ((Button)sender).Name);
+		}
+
+		private void TwoFunction_Click(object sender, EventArgs e)
+		{
+			Process(2, ((Button)sender).Name);
+		}
+
+		private void Number_Click(object sender, EventArgs e)
+		{
+			Process(4, ((Button)sender).Text);
+		}
+
+		private void ButtonEnter_Click(object sender, EventArgs e)
+		{
+			PRM.ProcessEnter();
+			UpdateResults();
+		}
+
+		private void ButtonBack_Click(object sender, EventArgs e)
+		{
+			PRM.ProcessBack();
+			UpdateResults();
+		}
+
+		private void ButtonLastX_Click(object sender, EventArgs e)
+		{
+			PRM.EnterLastX();
+			UpdateResults();
+		}
+
+		private void ButtonClearAll_Click(object sender, EventArgs e)
+		{
+			ClearAll();
+		}
+	}
+}

@@ -1,0 +1,112 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using RPNScientificControl;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// The program's main window, shown as the user sees it, with its saved files in a temporary
+/// folder and the culture set to en-US.
+/// </summary>
+sealed class Calc : IDisposable
+{
+	public readonly Form1 Form;
+
+	/// <param name="fresh">false keeps the files that the last window saved.</param>
+	public Calc(bool fresh = true)
+	{
+		if (fresh)
+		{
+			string data = Path.Combine(Path.GetTempPath(), "rpn-tests", Guid.NewGuid().ToString(), "data");
+			Directory.CreateDirectory(data);
+			Environment.SetEnvironmentVariable("XDG_DATA_HOME", data);
+		}
+		Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+		Form = new Form1();
+		Form.Show();
+		Application.DoEvents();
+	}
+
+	public RPNView View { get { return (RPNView)Find("rpnView1"); } }
+
+	public Control Find(string name)
+	{
+		return Form.Controls.Find(name, true)[0];
+	}
+
+	public string this[string name] { get { return Find(name).Text; } }
+
+	public Calc Press(params string[] names)
+	{
+		foreach (string name in names)
+		{
+			((Button)Find(name)).PerformClick();
+		}
+		return this;
+	}
+
+	/// <summary>Clicks the digit and decimal point buttons for the characters of number.</summary>
+	public Calc Type(string number)
+	{
+		foreach (char ch in number)
+		{
+			Press(ch == '.' ? "buttonDecimal" : "button" + ch);
+		}
+		return this;
+	}
+
+	/// <summary>
+	/// Runs act, closes the first message box that it opens and returns its text, or null when
+	/// none opened.
+	/// </summary>
+	public static string Message(Action act)
+	{
+		string text = null;
+		Modal(act, f =>
+		{
+			if (f.GetType().Name != "MessageBoxForm") return false;
+			text = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+			f.Close();
+			return true;
+		});
+		return text;
+	}
+
+	/// <summary>
+	/// Runs act, and hands each open form to handle until handle says that it took one.
+	/// </summary>
+	public static void Modal(Action act, Func<Form, bool> handle)
+	{
+		var timer = new System.Windows.Forms.Timer { Interval = 100 };
+		timer.Tick += (s, e) =>
+		{
+			foreach (Form f in Application.OpenForms)
+			{
+				if (handle(f))
+				{
+					timer.Stop();
+					return;
+				}
+			}
+		};
+		timer.Start();
+		try
+		{
+			act();
+		}
+		finally
+		{
+			timer.Dispose();
+		}
+	}
+
+	public void Dispose()
+	{
+		Form.Close();
+	}
+}
