@@ -61,6 +61,26 @@ sealed class Calc : IDisposable
 	}
 
 	/// <summary>
+	/// Presses keys as the program's message loop hands them to the ENTER button, which has the
+	/// focus once clicked: a key that the button does not take itself raises its KeyDown.
+	/// </summary>
+	public Calc Key(params Keys[] keys)
+	{
+		Control enter = Find("buttonEnter");
+		enter.Focus();
+		foreach (Keys key in keys)
+		{
+			System.Windows.Forms.Message m = System.Windows.Forms.Message.Create(enter.Handle, 0x100, (IntPtr)(int)(key & Keys.KeyCode), IntPtr.Zero);
+			if (!enter.PreProcessMessage(ref m))
+			{
+				typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
+					.Invoke(enter, new object[] { new KeyEventArgs(key) });
+			}
+		}
+		return this;
+	}
+
+	/// <summary>
 	/// Runs act, closes the first message box that it opens and returns its text, or null when
 	/// none opened.
 	/// </summary>

@@ -161,6 +161,7 @@ namespace RPNScientificControl
 							break;
 
 						case "PageUp":
+						case "Prior":
 							RV.Process(0, "buttonSTO");
 							e.Handled = true;
 							break;
@@ -268,8 +269,8 @@ namespace RPNScientificControl
 					return;
 				}
 
-				// shift key was pressed
-				switch(e.KeyValue)
+				// shift key was pressed; Mono adds the Shift bit to KeyValue, so the code is read alone
+				switch((int)e.KeyCode)
 				{
 					case 187:
 						RV.Process(2, "buttonPlus");

@@ -241,6 +241,7 @@ namespace RPNScientificControl
 			this.buttonSettings.TabIndex = 6;
 			this.buttonSettings.Text = "Settings";
 			this.buttonSettings.UseVisualStyleBackColor = true;
+			this.buttonSettings.Click += new System.EventHandler(this.ButtonSettings_Click);
 			// 
 			// buttonSQRT
 			// 
@@ -610,6 +611,7 @@ namespace RPNScientificControl
 			this.buttonCopy.TabIndex = 43;
 			this.buttonCopy.Text = "Copy";
 			this.buttonCopy.UseVisualStyleBackColor = true;
+			this.buttonCopy.Click += new System.EventHandler(this.ButtonCopy_Click);
 			// 
 			// button0
 			// 
@@ -670,6 +672,7 @@ namespace RPNScientificControl
 			this.buttonZoomIn.TabIndex = 49;
 			this.buttonZoomIn.Text = "A+";
 			this.buttonZoomIn.UseVisualStyleBackColor = true;
+			this.buttonZoomIn.Click += new System.EventHandler(this.ButtonZoomIn_Click);
 			// 
 			// buttonZoomOut
 			// 
@@ -680,6 +683,7 @@ namespace RPNScientificControl
 			this.buttonZoomOut.TabIndex = 50;
 			this.buttonZoomOut.Text = "A−";
 			this.buttonZoomOut.UseVisualStyleBackColor = true;
+			this.buttonZoomOut.Click += new System.EventHandler(this.ButtonZoomOut_Click);
 			// 
 			// buttonCopyTape
 			// 
@@ -689,6 +693,7 @@ namespace RPNScientificControl
 			this.buttonCopyTape.TabIndex = 51;
 			this.buttonCopyTape.Text = "Copy";
 			this.buttonCopyTape.UseVisualStyleBackColor = true;
+			this.buttonCopyTape.Click += new System.EventHandler(this.ButtonCopyTape_Click);
 			// 
 			// buttonClearTape
 			// 
@@ -698,6 +703,7 @@ namespace RPNScientificControl
 			this.buttonClearTape.TabIndex = 52;
 			this.buttonClearTape.Text = "Clear";
 			this.buttonClearTape.UseVisualStyleBackColor = true;
+			this.buttonClearTape.Click += new System.EventHandler(this.ButtonClearTape_Click);
 			// 
 			// textBoxTape
 			// 

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
 
@@ -11,6 +12,7 @@ namespace RPNScientificControl
 	public partial class RPNView : UserControl
 	{
 		public Process PRM = new Process();
+		private readonly Keyboard keyboard;
 
 		public RPNView()
 		{
@@ -22,6 +24,16 @@ namespace RPNScientificControl
 			PRM.GroupSeparator = PRM.LocalGroupSeparator = nfi.NumberGroupSeparator;
 			PRM.Currency = PRM.LocalCurrency = nfi.CurrencySymbol;
 			UpdateResults();
+
+			keyboard = new Keyboard(this);
+			KeyDown += RPNView_KeyDown;
+			foreach (Control control in Controls)
+			{
+				if (control is Button)
+				{
+					control.KeyDown += RPNView_KeyDown;
+				}
+			}
 		}
 
 		/// <summary>
@@ -59,6 +71,14 @@ namespace RPNScientificControl
 			labelStatus.Text = PRM.statusText;
 			// The button names the mode it switches to.
 			buttonRadDegree.Text = PRM.rad ? "DEG" : "RAD";
+			if (PRM.TapeUpdate)
+			{
+				// The newest lines are at the bottom, so the tape scrolls there.
+				PRM.TapeUpdate = false;
+				textBoxTape.Text = PRM.tapeText;
+				textBoxTape.SelectionStart = textBoxTape.TextLength;
+				textBoxTape.ScrollToCaret();
+			}
 		}
 
 		public void ClearAll()
@@ -80,6 +100,11 @@ namespace RPNScientificControl
 		{
 			PRM.Paste();
 			UpdateResults();
+		}
+
+		private void RPNView_KeyDown(object sender, KeyEventArgs e)
+		{
+			keyboard.MyOnKeyDown(e);
 		}
 
 		private void ZeroFunction_Click(object sender, EventArgs e)
@@ -123,6 +148,59 @@ namespace RPNScientificControl
 		private void ButtonClearAll_Click(object sender, EventArgs e)
 		{
 			ClearAll();
+		}
+
+		private void ButtonCopy_Click(object sender, EventArgs e)
+		{
+			Clipboard.SetText(labelDisplay.Text);
+		}
+
+		private void ButtonSettings_Click(object sender, EventArgs e)
+		{
+			using (Settings settings = new Settings(PRM.NumberSeparator, PRM.GroupSeparator, PRM.Currency,
+				PRM.LocalNumberSeparator, PRM.LocalGroupSeparator, PRM.LocalCurrency))
+			{
+				settings.ShowDialog(this);
+				PRM.NumberSeparator = settings.NumberSeparator;
+				PRM.GroupSeparator = settings.GroupSeparator;
+				PRM.Currency = settings.Cur;
+			}
+			PRM.SetStack();
+			UpdateResults();
+		}
+
+		private void ButtonCopyTape_Click(object sender, EventArgs e)
+		{
+			// The clipboard takes no empty text.
+			if (textBoxTape.TextLength > 0)
+			{
+				Clipboard.SetText(textBoxTape.Text);
+			}
+		}
+
+		private void ButtonClearTape_Click(object sender, EventArgs e)
+		{
+			PRM.tapeText = "";
+			textBoxTape.Clear();
+		}
+
+		private void ButtonZoomIn_Click(object sender, EventArgs e)
+		{
+			ZoomTape(1f);
+		}
+
+		private void ButtonZoomOut_Click(object sender, EventArgs e)
+		{
+			ZoomTape(-1f);
+		}
+
+		private void ZoomTape(float step)
+		{
+			float size = textBoxTape.Font.Size + step;
+			if (size >= 6f)
+			{
+				textBoxTape.Font = new Font(textBoxTape.Font.FontFamily, size);
+			}
 		}
 	}
 }

@@ -1,0 +1,140 @@
+using System;
+using System.Windows.Forms;
+using RPNScientificControl;
+using Xunit;
+
+public class TapeClipboardSettingsKeyboardTests
+{
+	static readonly string NL = Environment.NewLine;
+
+	[Fact]
+	public void TapeShowsEachOperationAndItsButtonsCopyClearAndZoom()
+	{
+		using (var c = new Calc())
+		{
+			var tape = (TextBox)c.Find("textBoxTape");
+			c.Type("2").Press("buttonEnter").Type("3").Press("buttonPlus", "buttonSQRT");
+			string text = "     2" + NL + " +  3" + NL + " =  5" + NL + NL + " √  5" + NL + " =  2.2361" + NL + NL;
+			Assert.Equal(text, tape.Text);
+			Assert.Equal(tape.TextLength, tape.SelectionStart);
+			c.Press("buttonCopyTape");
+			Assert.Equal(text, Clipboard.GetText());
+			float size = tape.Font.Size;
+			c.Press("buttonZoomIn");
+			Assert.Equal(size + 1, tape.Font.Size);
+			c.Press("buttonZoomOut", "buttonZoomOut");
+			Assert.Equal(size - 1, tape.Font.Size);
+			c.Press("buttonClearTape", "buttonCopyTape");
+			Assert.Equal("", tape.Text);
+			Assert.Equal(text, Clipboard.GetText());
+			c.Press("buttonX2");
+			Assert.StartsWith(" x² 2.2361", tape.Text);
+		}
+	}
+
+	[Fact]
+	public void CopyAndPasteGoThroughTheClipboard()
+	{
+		using (var c = new Calc())
+		{
+			c.Type("1234.5").Press("buttonEnter", "buttonCopy");
+			Assert.Equal("1,234.5", Clipboard.GetText());
+			c.Key(Keys.D7);
+			c.View.ProcessPaste();
+			Assert.Equal(new[] { "1,234.5", "1,234.5" }, new[] { c["labelX"], c["labelY"] });
+			Clipboard.SetText("12a");
+			Assert.Equal("12a is not a valid number", Calc.Message(() => c.View.ProcessPaste()));
+			Assert.Equal(new[] { "1,234.5", "1,234.5", "0" }, new[] { c["labelX"], c["labelY"], c["labelZ"] });
+		}
+	}
+
+	/// <summary>
+	/// Opens the settings dialog, checks the named radio buttons and returns; gives the dialog
+	/// and the guide text that it showed.
+	/// </summary>
+	static Settings Choose(Calc c, out string guide, params string[] radioButtons)
+	{
+		Settings shown = null;
+		string text = null;
+		Calc.Modal(() => c.Press("buttonSettings"), f =>
+		{
+			shown = f as Settings;
+			if (shown == null) return false;
+			text = f.Controls.Find("textBoxAbout", true)[0].Text;
+			foreach (string name in radioButtons)
+			{
+				((RadioButton)f.Controls.Find(name, true)[0]).Checked = true;
+			}
+			((Button)f.Controls.Find("buttonReturn", true)[0]).PerformClick();
+			return true;
+		});
+		guide = text;
+		return shown;
+	}
+
+	[Fact]
+	public void SettingsDialogSetsTheSeparatorsAndTheCurrencySymbol()
+	{
+		using (var c = new Calc())
+		{
+			c.Type("1234.5").Press("buttonEnter", "buttonFIX").Type("2");
+			string guide;
+			Choose(c, out guide, "radioButtonPeriodandComma", "radioButtonCur_Euro");
+			Assert.Contains("Reverse Polish Notation", guide);
+			Assert.Equal("1.234,50", c["labelDisplay"]);
+			c.Press("buttonCUR").Type("2");
+			Assert.Equal("€1.234,50", c["labelDisplay"]);
+			// The dialog opens on the current choices, and Local brings back the culture's.
+			Settings dialog = Choose(c, out guide);
+			Assert.Equal(",", dialog.NumberSeparator);
+			Assert.Equal("€", dialog.Cur);
+			Choose(c, out guide, "radioButtonLocal", "radioButtonCur_Local");
+			Assert.Equal("$1,234.50", c["labelDisplay"]);
+		}
+	}
+
+	[Fact]
+	public void KeyboardDrivesTheCalculatorAsTheGuideSays()
+	{
+		using (var c = new Calc())
+		{
+			c.Key(Keys.D2, Keys.Return, Keys.D3, Keys.Add);
+			Assert.Equal("5", c["labelDisplay"]);
+			c.Key(Keys.D9, Keys.S, Keys.Q);
+			Assert.Equal("3", c["labelDisplay"]);
+			c.Key(Keys.F, Keys.I, Keys.D2);
+			Assert.EndsWith("FIX:2", c["labelStatus"]);
+			c.Key(Keys.D1, Keys.A, Keys.S);
+			Assert.Equal("1.57", c["labelDisplay"]);
+			c.Key(Keys.X, Keys.Y);
+			Assert.Equal(new[] { "3.00", "1.57" }, new[] { c["labelX"], c["labelY"] });
+			c.Key(Keys.D4, Keys.Delete);
+			Assert.Equal("", c["labelEntry"]);
+			c.Key(Keys.C | Keys.Control);
+			Assert.Equal("3.00", Clipboard.GetText());
+			Clipboard.SetText("8");
+			c.Key(Keys.V | Keys.Control);
+			Assert.Equal(new[] { "8.00", "3.00" }, new[] { c["labelX"], c["labelY"] });
+		}
+	}
+
+	[Fact]
+	public void KeyboardMnemonicsEndAfterTheirSecondKey()
+	{
+		using (var c = new Calc())
+		{
+			// A letter followed by a key that completes no mnemonic does nothing, and the key
+			// after it starts afresh.
+			c.Key(Keys.C, Keys.D5, Keys.D6, Keys.Return);
+			Assert.Equal("6", c["labelDisplay"]);
+			// RA only switches to radians, DE only to degrees.
+			c.Key(Keys.R, Keys.A);
+			Assert.Equal("DEG", c["buttonRadDegree"]);
+			c.Key(Keys.D, Keys.E, Keys.D, Keys.E);
+			Assert.Equal("RAD", c["buttonRadDegree"]);
+			// Page Up stores, X then 2 squares, Page Down recalls.
+			c.Key(Keys.PageUp, Keys.D4, Keys.X, Keys.D2, Keys.PageDown, Keys.D4);
+			Assert.Equal(new[] { "6", "36" }, new[] { c["labelX"], c["labelY"] });
+		}
+	}
+}
