@@ -22,14 +22,20 @@ sealed class Calc : IDisposable
 	{
 		if (fresh)
 		{
-			string data = Path.Combine(Path.GetTempPath(), "rpn-tests", Guid.NewGuid().ToString(), "data");
-			Directory.CreateDirectory(data);
-			Environment.SetEnvironmentVariable("XDG_DATA_HOME", data);
+			NewDataFolder();
 		}
 		Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
 		Form = new Form1();
 		Form.Show();
 		Application.DoEvents();
+	}
+
+	/// <summary>Points the local application data folder at a new, empty temporary one.</summary>
+	public static void NewDataFolder()
+	{
+		string data = Path.Combine(Path.GetTempPath(), "rpn-tests", Guid.NewGuid().ToString(), "data");
+		Directory.CreateDirectory(data);
+		Environment.SetEnvironmentVariable("XDG_DATA_HOME", data);
 	}
 
 	public RPNView View { get { return (RPNView)Find("rpnView1"); } }
@@ -78,6 +84,30 @@ sealed class Calc : IDisposable
 			}
 		}
 		return this;
+	}
+
+	/// <summary>
+	/// Opens the settings dialog, checks the named radio buttons and returns; gives the dialog
+	/// and the guide text that it showed.
+	/// </summary>
+	public Settings Choose(out string guide, params string[] radioButtons)
+	{
+		Settings shown = null;
+		string text = null;
+		Modal(() => Press("buttonSettings"), f =>
+		{
+			shown = f as Settings;
+			if (shown == null) return false;
+			text = f.Controls.Find("textBoxAbout", true)[0].Text;
+			foreach (string name in radioButtons)
+			{
+				((RadioButton)f.Controls.Find(name, true)[0]).Checked = true;
+			}
+			((Button)f.Controls.Find("buttonReturn", true)[0]).PerformClick();
+			return true;
+		});
+		guide = text;
+		return shown;
 	}
 
 	/// <summary>

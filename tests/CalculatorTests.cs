@@ -8,6 +8,7 @@ public class CalculatorTests
 	public void StartOpensTheCalculatorWindow()
 	{
 		string title = null;
+		Calc.NewDataFolder();
 		Calc.Modal(() => typeof(Form1).Assembly.EntryPoint.Invoke(null, null), f =>
 		{
 			if (!(f is Form1)) return false;

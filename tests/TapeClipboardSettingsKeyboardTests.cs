@@ -48,30 +48,6 @@ public class TapeClipboardSettingsKeyboardTests
 		}
 	}
 
-	/// <summary>
-	/// Opens the settings dialog, checks the named radio buttons and returns; gives the dialog
-	/// and the guide text that it showed.
-	/// </summary>
-	static Settings Choose(Calc c, out string guide, params string[] radioButtons)
-	{
-		Settings shown = null;
-		string text = null;
-		Calc.Modal(() => c.Press("buttonSettings"), f =>
-		{
-			shown = f as Settings;
-			if (shown == null) return false;
-			text = f.Controls.Find("textBoxAbout", true)[0].Text;
-			foreach (string name in radioButtons)
-			{
-				((RadioButton)f.Controls.Find(name, true)[0]).Checked = true;
-			}
-			((Button)f.Controls.Find("buttonReturn", true)[0]).PerformClick();
-			return true;
-		});
-		guide = text;
-		return shown;
-	}
-
 	[Fact]
 	public void SettingsDialogSetsTheSeparatorsAndTheCurrencySymbol()
 	{
@@ -79,16 +55,16 @@ public class TapeClipboardSettingsKeyboardTests
 		{
 			c.Type("1234.5").Press("buttonEnter", "buttonFIX").Type("2");
 			string guide;
-			Choose(c, out guide, "radioButtonPeriodandComma", "radioButtonCur_Euro");
+			c.Choose(out guide, "radioButtonPeriodandComma", "radioButtonCur_Euro");
 			Assert.Contains("Reverse Polish Notation", guide);
 			Assert.Equal("1.234,50", c["labelDisplay"]);
 			c.Press("buttonCUR").Type("2");
 			Assert.Equal("€1.234,50", c["labelDisplay"]);
 			// The dialog opens on the current choices, and Local brings back the culture's.
-			Settings dialog = Choose(c, out guide);
+			Settings dialog = c.Choose(out guide);
 			Assert.Equal(",", dialog.NumberSeparator);
 			Assert.Equal("€", dialog.Cur);
-			Choose(c, out guide, "radioButtonLocal", "radioButtonCur_Local");
+			c.Choose(out guide, "radioButtonLocal", "radioButtonCur_Local");
 			Assert.Equal("$1,234.50", c["labelDisplay"]);
 		}
 	}

@@ -1000,6 +1000,7 @@ namespace RPNScientificControl
 				{
 					BinaryReader Reader = new BinaryReader(new FileStream(FileName, FileMode.Open));
 					rad = Reader.ReadBoolean();
+					degradFac = rad ? 1.0 : Math.PI / 180.0;
                     
                     string sfmt = Reader.ReadString();
 					if (sfmt == "fix")

@@ -13,6 +13,7 @@ namespace RPNScientificControl
 	{
 		public Process PRM = new Process();
 		private readonly Keyboard keyboard;
+		private readonly string FileName;
 
 		public RPNView()
 		{
@@ -23,6 +24,11 @@ namespace RPNScientificControl
 			PRM.NumberSeparator = PRM.LocalNumberSeparator = nfi.NumberDecimalSeparator;
 			PRM.GroupSeparator = PRM.LocalGroupSeparator = nfi.NumberGroupSeparator;
 			PRM.Currency = PRM.LocalCurrency = nfi.CurrencySymbol;
+			// Saved beside the file of the window that hosts the control; with no file the
+			// defaults above stay.
+			FileName = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
+			FileName += "\\RPNScientificControlData.db";
+			PRM.ReadData(FileName);
 			UpdateResults();
 
 			keyboard = new Keyboard(this);
@@ -34,6 +40,17 @@ namespace RPNScientificControl
 					control.KeyDown += RPNView_KeyDown;
 				}
 			}
+		}
+
+		protected override void OnLoad(EventArgs e)
+		{
+			base.OnLoad(e);
+			ParentForm.FormClosed += ParentForm_FormClosed;
+		}
+
+		private void ParentForm_FormClosed(object sender, FormClosedEventArgs e)
+		{
+			PRM.StoreData(FileName);
 		}
 
 		/// <summary>
