@@ -70,6 +70,24 @@ public class TapeClipboardSettingsKeyboardTests
 	}
 
 	[Fact]
+	public void ATypedNumberReadsTheChosenSeparatorWhateverKeyPushesIt()
+	{
+		using (var c = new Calc())
+		{
+			string guide;
+			c.Choose(out guide, "radioButtonPeriodandComma");
+			c.Type("2").Press("buttonEnter").Type("1.5").Press("buttonPlus");
+			Assert.Equal("3,5", c["labelDisplay"]);
+			c.Press("buttonRadDegree").Type("0.5").Press("buttonARC", "buttonSIN");
+			Assert.Equal("30", c["labelDisplay"]);
+			// A math error gives the typed number back as it was typed.
+			c.Type("0.5").Press("buttonCHS");
+			Assert.Equal("Argument can't be less than zero", Calc.Message(() => c.Press("buttonSQRT")));
+			Assert.Equal("-0,5", c["labelEntry"]);
+		}
+	}
+
+	[Fact]
 	public void KeyboardDrivesTheCalculatorAsTheGuideSays()
 	{
 		using (var c = new Calc())

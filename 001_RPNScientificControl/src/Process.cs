@@ -153,12 +153,6 @@ namespace RPNScientificControl
         {
 			if (entry.Length > 0)
 			{
-				// PushEntry parses with Culture, and here the separator is normalised to '.'.
-				if (entry.Contains(NumberSeparator) == true)
-				{
-					string save21 = entry.Replace(NumberSeparator, ".");
-					entry = save21; 
-				}
 				PushEntry();
 			}
 			else if (numberStack.Count > 0 )
@@ -657,6 +651,13 @@ namespace RPNScientificControl
             prevEntry = entry;
             prevExponent = exponent;
 			if ( entry.Length == 0) return;
+			// Entry is parsed with Culture below, and the separator is normalised to '.' first,
+			// whichever key pushes it.
+			if (entry.Contains(NumberSeparator) == true)
+			{
+				string save21 = entry.Replace(NumberSeparator, ".");
+				entry = save21; 
+			}
             if (exponent.Length > 0)
             {
                 entry += exponent;
