@@ -88,6 +88,20 @@ public class TapeClipboardSettingsKeyboardTests
 	}
 
 	[Fact]
+	public void SwapAndRollDownShowTheChosenFormat()
+	{
+		using (var c = new Calc())
+		{
+			string guide;
+			c.Choose(out guide, "radioButtonPeriodandComma");
+			c.Press("buttonFIX").Type("2").Type("1234.5").Press("buttonEnter").Type("7").Press("buttonEnter", "buttonXYInterchange");
+			Assert.Equal(new[] { "1.234,50", "7,00" }, new[] { c["labelX"], c["labelY"] });
+			c.Type("1").Press("buttonEnter").Type("2").Press("buttonEnter").Type("3").Press("buttonEnter", "buttonRegDown");
+			Assert.Equal(new[] { "2,00", "1,00", "1.234,50", "7,00" }, new[] { c["labelX"], c["labelY"], c["labelZ"], c["labelT"] });
+		}
+	}
+
+	[Fact]
 	public void KeyboardDrivesTheCalculatorAsTheGuideSays()
 	{
 		using (var c = new Calc())

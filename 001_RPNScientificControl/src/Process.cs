@@ -304,7 +304,7 @@ namespace RPNScientificControl
 					result2 = result3;
 					if (numberStack.Count > 3)
 					{
-						result3 = string.Format(FormatString, numberStack[numberStack.Count - 4]);
+						result3 = MyStringFormat(FormatString, numberStack[numberStack.Count - 4]);
 					}
 					else
 					{
@@ -323,8 +323,8 @@ namespace RPNScientificControl
 					 save = numberStack[num];
 					numberStack[num] = numberStack[num - 1];
 					numberStack[num - 1] = save;
-					result0 = string.Format(FormatString, numberStack[num]);
-					result1 = string.Format(FormatString, numberStack[num-1]);
+					result0 = MyStringFormat(FormatString, numberStack[num]);
+					result1 = MyStringFormat(FormatString, numberStack[num-1]);
 					ClearFlags();
 					break;
 				case "buttonDecimal":
