@@ -200,6 +200,9 @@ public class CalculatorTests
 			Assert.Equal(new[] { "42", "9", "42" }, new[] { c["labelX"], c["labelY"], c["labelZ"] });
 			c.Press("buttonRCL", "button9");
 			Assert.Equal("9", c["labelX"]);
+			// STO on an empty stack stores the 0 that X shows.
+			c.Press("buttonClearAll").Type("5").Press("buttonSTO", "button1", "buttonRegDown", "buttonSTO", "button1", "buttonRCL", "button1");
+			Assert.Equal(new[] { "0", "0" }, new[] { c["labelX"], c["labelY"] });
 		}
 	}
 }

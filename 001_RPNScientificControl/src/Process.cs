@@ -129,8 +129,9 @@ namespace RPNScientificControl
 				PushEntry();
 				SetStack();
 				// Stores the value on top of the stack without removing it. The entry is pushed
-				// first so that a number still being typed is what gets stored.
-				memory[num] = numberStack[numberStack.Count-1];
+				// first so that a number still being typed is what gets stored; an empty stack
+				// stores the 0 that X shows.
+				memory[num] = numberStack.Count > 0 ? numberStack[numberStack.Count-1] : 0.0;
 			}
 			else if (recallOn == true)
 			{
