@@ -11,20 +11,20 @@ using Xunit;
 
 /// <summary>
 /// The program's main window, shown as the user sees it, with its saved files in a temporary
-/// folder and the culture set to en-US.
+/// folder and the culture set to en-US unless another is named.
 /// </summary>
 sealed class Calc : IDisposable
 {
 	public readonly Form1 Form;
 
 	/// <param name="fresh">false keeps the files that the last window saved.</param>
-	public Calc(bool fresh = true)
+	public Calc(bool fresh = true, string culture = "en-US")
 	{
 		if (fresh)
 		{
 			NewDataFolder();
 		}
-		Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+		Thread.CurrentThread.CurrentCulture = new CultureInfo(culture);
 		Form = new Form1();
 		Form.Show();
 		Application.DoEvents();

@@ -142,9 +142,13 @@ public class CalculatorTests
 	[InlineData("buttonENG", "3", "1.235E+03", "ENG:3")]
 	[InlineData("buttonGEN", "6", "1,234.5", "GEN:6")]
 	[InlineData("buttonCUR", "2", "$1,234.50", "CUR:2")]
-	public void DisplayFormatsApplyToTheWholeStack(string button, string digits, string shown, string status)
+	// A culture with a decimal comma reads and shows its own separators.
+	[InlineData("buttonFIX", "2", "1.234,50", "FIX:2", "de-DE")]
+	[InlineData("buttonGEN", "6", "1.234,5", "GEN:6", "de-DE")]
+	[InlineData("buttonCUR", "2", "€1.234,50", "CUR:2", "de-DE")]
+	public void DisplayFormatsApplyToTheWholeStack(string button, string digits, string shown, string status, string culture = "en-US")
 	{
-		using (var c = new Calc())
+		using (var c = new Calc(true, culture))
 		{
 			c.Type("1234.5").Press("buttonEnter", "buttonEnter", button).Type(digits);
 			Assert.Equal(shown, c["labelX"]);

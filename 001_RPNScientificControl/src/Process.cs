@@ -790,7 +790,7 @@ namespace RPNScientificControl
 		/// </summary>
 		public string MyStringFormat(string sss, double number)
 		{
-			string save21 = String.Format(sss, number);
+			string save21 = String.Format(Culture, sss, number);
 			if (fmtvalue != NumberFormat2.engineering)
 			{
 				return AddCulture(save21, number);
@@ -837,7 +837,7 @@ namespace RPNScientificControl
 					}
 					save21ss += "0";
 					number /= 10.0;
-					save21 = string.Format(sss, number);
+					save21 = string.Format(Culture, sss, number);
 					save21ss += save21.Substring(save21.IndexOf("E"));
 					return AddCulture(save21ss, number);
 				}
@@ -859,7 +859,7 @@ namespace RPNScientificControl
 					}
 					save21ss += "00";
 					number /= 100.0;
-					save21 = string.Format(sss, number);
+					save21 = string.Format(Culture, sss, number);
 					save21ss += save21.Substring(save21.IndexOf("E"));
 					return AddCulture(save21ss, number);
 				}
@@ -876,14 +876,14 @@ namespace RPNScientificControl
 					save21ss += save21[endex+1] + "";
 					save21ss +=  "0";
 					number /= 100.0;
-					save21 = string.Format(sss, number);
+					save21 = string.Format(Culture, sss, number);
 					save21ss += save21.Substring(save21.IndexOf("E"));
 					return AddCulture(save21ss, number);
 				}
 			}
 	
 			sss = stire.ToString();
-			save21 = string.Format(sss, number);
+			save21 = string.Format(Culture, sss, number);
 			return AddCulture(save21, number);
 		}
 
@@ -939,9 +939,9 @@ namespace RPNScientificControl
 			else
 			{
 				// Fix and engineering values with an exponent divisible by 3 end up here. The
-				// value is formatted again from xx with "N" and the current culture, so the string
-				// from the format is dropped.
-				CultureInfo MyCultureInfo = CultureInfo.CurrentCulture;
+				// value is formatted again from xx with "N" and Culture, so the string from the
+				// format is dropped.
+				CultureInfo MyCultureInfo = Culture;
 				NumberFormatInfo nfi = MyCultureInfo.NumberFormat;
 				string numformat = "N"+ Precision.ToString();
 				return xx.ToString(numformat, nfi).Replace(".", "D").Replace(",", "G").Replace("D", NumberSeparator).Replace("G", GroupSeparator);

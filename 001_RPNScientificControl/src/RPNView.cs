@@ -18,9 +18,10 @@ namespace RPNScientificControl
 		public RPNView()
 		{
 			InitializeComponent();
-			// Process reads the culture and its separators on every entry.
-			PRM.Culture = CultureInfo.CurrentCulture;
-			NumberFormatInfo nfi = PRM.Culture.NumberFormat;
+			// Process formats and parses with Culture's '.', ',' and '$', and maps them to the
+			// chosen separators and currency itself; the local choices come from the user's culture.
+			PRM.Culture = CultureInfo.GetCultureInfo("en-US");
+			NumberFormatInfo nfi = CultureInfo.CurrentCulture.NumberFormat;
 			PRM.NumberSeparator = PRM.LocalNumberSeparator = nfi.NumberDecimalSeparator;
 			PRM.GroupSeparator = PRM.LocalGroupSeparator = nfi.NumberGroupSeparator;
 			PRM.Currency = PRM.LocalCurrency = nfi.CurrencySymbol;
