@@ -960,32 +960,34 @@ namespace RPNScientificControl
 			{
 				// The field order here must match ReadData exactly, since the format has no tags
 				// or version.
-				BinaryWriter Writer = new BinaryWriter(new FileStream(FileName, FileMode.CreateNew));
+				using (BinaryWriter Writer = new BinaryWriter(new FileStream(FileName, FileMode.CreateNew)))
+				{
 
-				Writer.Write(rad);
-				string sfmt = fmtvalue.ToString();
-				Writer.Write(sfmt);
-				Writer.Write(Precision);
-				Writer.Write(FormatString);
+					Writer.Write(rad);
+					string sfmt = fmtvalue.ToString();
+					Writer.Write(sfmt);
+					Writer.Write(Precision);
+					Writer.Write(FormatString);
 
-				Writer.Write(tapeText);
+					Writer.Write(tapeText);
 
-				Writer.Write(textBlocKText);
-                for (int i = 0; i < 10; i++)
-                {
-					Writer.Write(memory[i]);
-                }
-				Writer.Write(numberStack.Count);
+					Writer.Write(textBlocKText);
+                    for (int i = 0; i < 10; i++)
+                    {
+						Writer.Write(memory[i]);
+                    }
+					Writer.Write(numberStack.Count);
 
-                for (int i = 0; i < numberStack.Count; i++)
-                {
-					Writer.Write(numberStack[i]);
-                }
-				Writer.Write(LastX);
-				Writer.Write(NumberSeparator);
-                Writer.Write(GroupSeparator);
-                Writer.Write(Currency);
-                Writer.Close();
+                    for (int i = 0; i < numberStack.Count; i++)
+                    {
+						Writer.Write(numberStack[i]);
+                    }
+					Writer.Write(LastX);
+					Writer.Write(NumberSeparator);
+                    Writer.Write(GroupSeparator);
+                    Writer.Write(Currency);
+                    Writer.Close();
+				}
 
 
 			}
@@ -1000,51 +1002,53 @@ namespace RPNScientificControl
 			{
 				try
 				{
-					BinaryReader Reader = new BinaryReader(new FileStream(FileName, FileMode.Open));
-					rad = Reader.ReadBoolean();
-					degradFac = rad ? 1.0 : Math.PI / 180.0;
+					using (BinaryReader Reader = new BinaryReader(new FileStream(FileName, FileMode.Open)))
+					{
+						rad = Reader.ReadBoolean();
+						degradFac = rad ? 1.0 : Math.PI / 180.0;
                     
-                    string sfmt = Reader.ReadString();
-					if (sfmt == "fix")
-					{
-						fmtvalue = NumberFormat2.fix;
-					}
-					else if (sfmt == "sci")
-					{
-						fmtvalue = NumberFormat2.sci;
-					}
-					else if (sfmt == "general")
-					{
-						fmtvalue = NumberFormat2.general;
-					}
-					else if (sfmt == "currency")
-					{
-						fmtvalue = NumberFormat2.currency;
-					}
-					else if (sfmt == "engineering")
-					{
-						fmtvalue = NumberFormat2.engineering;
-					}
-					Precision = Reader.ReadInt32();
-					FormatString = Reader.ReadString();
-					tapeText = Reader.ReadString();
+                        string sfmt = Reader.ReadString();
+						if (sfmt == "fix")
+						{
+							fmtvalue = NumberFormat2.fix;
+						}
+						else if (sfmt == "sci")
+						{
+							fmtvalue = NumberFormat2.sci;
+						}
+						else if (sfmt == "general")
+						{
+							fmtvalue = NumberFormat2.general;
+						}
+						else if (sfmt == "currency")
+						{
+							fmtvalue = NumberFormat2.currency;
+						}
+						else if (sfmt == "engineering")
+						{
+							fmtvalue = NumberFormat2.engineering;
+						}
+						Precision = Reader.ReadInt32();
+						FormatString = Reader.ReadString();
+						tapeText = Reader.ReadString();
 
-					textBlocKText = Reader.ReadString();
-					for ( int kk = 0; kk < 10; kk++)
-                    {
-						memory[kk ] = Reader.ReadDouble();
-                    }
-					// Stack values are appended to the existing stack rather than replacing it.
-					int temcount = Reader.ReadInt32();
-					for (int i = 0; i < temcount; i++)
-					{
-						numberStack.Add(Reader.ReadDouble());
+						textBlocKText = Reader.ReadString();
+						for ( int kk = 0; kk < 10; kk++)
+                        {
+							memory[kk ] = Reader.ReadDouble();
+                        }
+						// Stack values are appended to the existing stack rather than replacing it.
+						int temcount = Reader.ReadInt32();
+						for (int i = 0; i < temcount; i++)
+						{
+							numberStack.Add(Reader.ReadDouble());
+						}
+						LastX = Reader.ReadDouble();
+						NumberSeparator = Reader.ReadString();
+						GroupSeparator = Reader.ReadString();
+						Currency = Reader.ReadString();
+						Reader.Close();
 					}
-					LastX = Reader.ReadDouble();
-					NumberSeparator = Reader.ReadString();
-					GroupSeparator = Reader.ReadString();
-					Currency = Reader.ReadString();
-					Reader.Close();
 					TapeUpdate = true;
 					SetStack();
 					SetStatusText();
