@@ -136,6 +136,18 @@ public class CalculatorTests
 		}
 	}
 
+	[Fact]
+	public void InfinityAndNaNAreShownInEveryFormat()
+	{
+		using (var c = new Calc())
+		{
+			c.Type("400").Press("button10X");
+			Assert.Equal("Infinity", c["labelX"]);
+			c.Type("8").Press("buttonCHS", "buttonEnter").Type(".5").Press("buttonYX", "buttonENG").Type("3");
+			Assert.Equal(new[] { "NaN", "Infinity" }, new[] { c["labelX"], c["labelY"] });
+		}
+	}
+
 	[Theory]
 	[InlineData("buttonFIX", "2", "1,234.50", "FIX:2")]
 	[InlineData("buttonSCI", "3", "1.235E+03", "SCI:3")]

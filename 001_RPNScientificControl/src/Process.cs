@@ -791,6 +791,8 @@ namespace RPNScientificControl
 		public string MyStringFormat(string sss, double number)
 		{
 			string save21 = String.Format(Culture, sss, number);
+			// NaN and Infinity have no digits to group and no exponent to shift.
+			if (double.IsNaN(number) || double.IsInfinity(number)) return save21;
 			if (fmtvalue != NumberFormat2.engineering)
 			{
 				return AddCulture(save21, number);
