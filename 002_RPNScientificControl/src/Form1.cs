@@ -34,10 +34,11 @@ namespace RPNScientificControl
       {
          // ActiveForm can be null at close time, so the form's own position is used instead.
          Form active = ActiveForm ?? this;
-         Location = active.Location;
+         // A minimized window stands off the screen, so the place it restores to is saved.
+         Location = active.WindowState == FormWindowState.Minimized ? active.RestoreBounds.Location : active.Location;
 
-         Left = active.Left;
-         Top  = active.Top;
+         Left = Location.X;
+         Top  = Location.Y;
          StoreData( FileName );
 
          base.OnClosed( e );
