@@ -53,12 +53,14 @@ namespace RPNScientificControl
 
          try
          {
-            BinaryWriter bWrite = new BinaryWriter( new FileStream( FileName, FileMode.CreateNew ) );
+            using ( BinaryWriter bWrite = new BinaryWriter( new FileStream( FileName, FileMode.CreateNew ) ) )
+            {
 
-            bWrite.Write( Left );
-            bWrite.Write( Top );
+               bWrite.Write( Left );
+               bWrite.Write( Top );
 
-            bWrite.Close( );
+               bWrite.Close( );
+            }
          }
          catch ( System.IO.IOException e )
          {
@@ -75,19 +77,22 @@ namespace RPNScientificControl
             {
                // The file holds two Int32 values, Left then Top, in the order StoreData writes
                // them.
-               BinaryReader bRead = new BinaryReader( new FileStream( FileName, FileMode.Open ) );
+               using ( BinaryReader bRead = new BinaryReader( new FileStream( FileName, FileMode.Open ) ) )
+               {
 
-               Left = bRead.ReadInt32( );
-               Top  = bRead.ReadInt32( );
+                  Left = bRead.ReadInt32( );
+                  Top  = bRead.ReadInt32( );
 
-               bRead.Close( );
+                  bRead.Close( );
+               }
 
             }
             catch ( System.IO.IOException e )
             {
                MessageBox.Show( e.Message );
+               return false;
             }
-            // Returns true whenever the file exists, even if reading failed.
+            // Returns true once the file is read; after a failed read the caller falls back to 100,100.
             return true;
          }
 
