@@ -137,7 +137,7 @@ public class CalculatorTests
 	}
 
 	[Fact]
-	public void InfinityAndNaNAreShownInEveryFormat()
+	public void InfinityAndNaNShowAsTheyAreInGeneralAndEngineeringFormats()
 	{
 		using (var c = new Calc())
 		{

@@ -92,7 +92,8 @@ namespace RPNScientificControl
                MessageBox.Show( e.Message );
                return false;
             }
-            // Returns true once the file is read; after a failed read the caller falls back to 100,100.
+            // Returns true once the file is read; after a failed read the caller falls back to
+            // 100,100.
             return true;
          }
 
