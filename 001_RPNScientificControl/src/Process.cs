@@ -77,11 +77,11 @@ namespace RPNScientificControl
 		public string LocalNumberSeparator, LocalGroupSeparator, LocalCurrency;
 		public bool TapeUpdate;
 
-		public void ProcessNumber(string vvv)
+		public void ProcessNumber(string digit)
 		{
 			// Digit keys double as precision, exponent digit or memory register index, depending
 			// on which mode flag is set. Only one mode flag is checked per key, in this order.
-			int num = int.Parse(vvv);
+			int num = int.Parse(digit);
 			if (formatChange == true)
 			{
 				Precision = num;
@@ -117,10 +117,10 @@ namespace RPNScientificControl
                 // The exponent has the fixed shape "E±dd". Keeping characters 0–1 and 3 drops the
                 // older digit and appends the new one, so it shifts like a two-digit display:
                 // "E+12" followed by 5 gives "E+25".
-                string save20 = exponent;
-				exponent = save20.Substring(0, 2);
-				exponent += save20.Substring(3, 1);
-				exponent += vvv;
+                string oldExponent = exponent;
+				exponent = oldExponent.Substring(0, 2);
+				exponent += oldExponent.Substring(3, 1);
+				exponent += digit;
 				SettingsUpdate = false;
 			}
 			else if ( storeOn == true)
@@ -145,7 +145,7 @@ namespace RPNScientificControl
 			}
 			else
 			{
-				entry += vvv;
+				entry += digit;
 				SettingsUpdate = false;
 			}
 		}
@@ -315,17 +315,17 @@ namespace RPNScientificControl
                     break;
 				case "buttonXYInterchange":
 					// Swapping needs at least two values on the stack.
-					int num = numberStack.Count-1;
-					if ( num <= 0)
+					int top = numberStack.Count-1;
+					if ( top <= 0)
 					{
 						break;
 					}
                     double save;
-					 save = numberStack[num];
-					numberStack[num] = numberStack[num - 1];
-					numberStack[num - 1] = save;
-					result0 = MyStringFormat(FormatString, numberStack[num]);
-					result1 = MyStringFormat(FormatString, numberStack[num-1]);
+					 save = numberStack[top];
+					numberStack[top] = numberStack[top - 1];
+					numberStack[top - 1] = save;
+					result0 = MyStringFormat(FormatString, numberStack[top]);
+					result1 = MyStringFormat(FormatString, numberStack[top-1]);
 					ClearFlags();
 					break;
 				case "buttonDecimal":
@@ -346,11 +346,11 @@ namespace RPNScientificControl
         }
         public void Process1Function(string function)
         {
-			bool nub = false;
+			bool entryPushed = false;
             if (entry.Length>0)
             {
 				PushEntry();
-				nub = true;
+				entryPushed = true;
             }
 			else
 			{
@@ -372,7 +372,7 @@ namespace RPNScientificControl
 						// On a domain error the argument goes back on the stack, but only if it
 						// came from the stack. A typed argument is instead brought back as entry
 						// from prevEntry further below.
-						if (!nub)
+						if (!entryPushed)
                         {
 							numberStack.Add(xx);
                         }
@@ -397,7 +397,7 @@ namespace RPNScientificControl
                     if (xx <= 0.0)
                     {
                         error = true;
-                        if (!nub)
+                        if (!entryPushed)
                         {
 							numberStack.Add(xx);
                         }
@@ -413,7 +413,7 @@ namespace RPNScientificControl
                     if (xx <= 0.0)
                     {
                         error = true;
-						if (!nub)
+						if (!entryPushed)
 						{
 							numberStack.Add(xx);
 						}
@@ -429,7 +429,7 @@ namespace RPNScientificControl
                     if (xx == 0.0)
                     {
                         error = true;
-						if (!nub)
+						if (!entryPushed)
 						{
 							numberStack.Add(xx);
 						}
@@ -457,7 +457,7 @@ namespace RPNScientificControl
                         if (xx < -1.0 || xx > 1.0)
                         {
                             error = true;
-							if (!nub)
+							if (!entryPushed)
 							{
 								numberStack.Add(xx);
 							}
@@ -482,7 +482,7 @@ namespace RPNScientificControl
                         if (xx < -1.0 || xx > 1.0)
                         {
                             error = true;
-							if (!nub)
+							if (!entryPushed)
 							{
 								numberStack.Add(xx);
 							}
@@ -540,10 +540,10 @@ namespace RPNScientificControl
         }
         public void Process2Function(String function)
         {
-			bool nub = false;
+			bool entryPushed = false;
             if (entry.Length > 0)
             {
-				nub = true;
+				entryPushed = true;
 				PushEntry();
             }
 			else
@@ -556,7 +556,7 @@ namespace RPNScientificControl
             // the error.
             if ((function == "buttonDivide") && (xx == 0.0))
             {
-				if (!nub)
+				if (!entryPushed)
 				{
 					numberStack.Add(xx);
 				}
@@ -614,10 +614,10 @@ namespace RPNScientificControl
         public void ProcessBack()
         {
  
-           int endex = entry.Length;
-            if (endex > 0)
+           int length = entry.Length;
+            if (length > 0)
             {
-                entry = entry.Substring(0,endex-1);
+                entry = entry.Substring(0,length-1);
             }
             if (entry.Length == 0)
             {
@@ -636,13 +636,13 @@ namespace RPNScientificControl
 
 		{
 			// An empty stack gives 0.0 instead of throwing.
-			int num = numberStack.Count - 1;
-			if (num < 0)
+			int top = numberStack.Count - 1;
+			if (top < 0)
 			{
 				return 0.0;
 			}
-			double x = numberStack[num];
-			numberStack.RemoveAt(num);
+			double x = numberStack[top];
+			numberStack.RemoveAt(top);
 			return x;
 		}
 		private void PushEntry()
@@ -739,38 +739,38 @@ namespace RPNScientificControl
 		{
 			// result0 to result3 are the display strings for X, Y, Z and T. Missing levels show as
 			// a formatted 0.
-			int endex = numberStack.Count - 1;
-			if (endex > 2 )
+			int top = numberStack.Count - 1;
+			if (top > 2 )
 			{
-				result3 = MyStringFormat(FormatString, numberStack[endex - 3]);
+				result3 = MyStringFormat(FormatString, numberStack[top - 3]);
 			}
 			else
 			{
 				result3 = MyStringFormat(FormatString, 0);
 			}
-			if (endex > 1)
+			if (top > 1)
 			{
-				result2 = MyStringFormat(FormatString, numberStack[endex - 2]);
+				result2 = MyStringFormat(FormatString, numberStack[top - 2]);
 			}
 			else
 			{
 				result2 = MyStringFormat(FormatString, 0);
 			}
-			if (endex > 0)
+			if (top > 0)
 			{
-				result1 = MyStringFormat(FormatString, numberStack[endex - 1]);
+				result1 = MyStringFormat(FormatString, numberStack[top - 1]);
 			}
 			else
 			{
 				result1 = MyStringFormat(FormatString, 0);
 			}
-			if (endex >=0)
+			if (top >=0)
 			{
-				result0 = MyStringFormat(FormatString,numberStack[endex]);
+				result0 = MyStringFormat(FormatString,numberStack[top]);
 			}
-			if (endex >= 0)
+			if (top >= 0)
 			{
-				result0 = MyStringFormat(FormatString, numberStack[endex]);
+				result0 = MyStringFormat(FormatString, numberStack[top]);
 			}
 			else
 			{
@@ -788,165 +788,164 @@ namespace RPNScientificControl
 		/// separators applied. For example, 12345 with Precision 3 formats as "1.235E+04", where 4
 		/// % 3 = 1, so one digit is moved in front of the point, giving "12.345E+03".
 		/// </summary>
-		public string MyStringFormat(string sss, double number)
+		public string MyStringFormat(string format, double number)
 		{
-			string save21 = String.Format(Culture, sss, number);
+			string formatted = String.Format(Culture, format, number);
 			// NaN and Infinity have no digits to group and no exponent to shift.
-			if (double.IsNaN(number) || double.IsInfinity(number)) return save21;
+			if (double.IsNaN(number) || double.IsInfinity(number)) return formatted;
 			if (fmtvalue != NumberFormat2.engineering)
 			{
-				return AddCulture(save21, number);
+				return AddCulture(formatted, number);
 			}
-			int ep = Convert.ToInt32(save21.Substring( save21.IndexOf('E')+1));
+			int ep = Convert.ToInt32(formatted.Substring( formatted.IndexOf('E')+1));
 			// For a negative exponent the remainder is negative, so its absolute value is the
 			// distance to the next multiple of 3 above, not below. 1 and 2 are therefore swapped
 			// for ep < 0: E-04 has |−4 % 3| = 1 but needs two digits moved to reach E-06.
-			int exsize = Math.Abs(ep % 3);
-			if ( exsize == 0)
+			int shift = Math.Abs(ep % 3);
+			if ( shift == 0)
 			{
-				return AddCulture(save21, number);
+				return AddCulture(formatted, number);
 			}
-			if (ep < 0 && exsize == 1)
+			if (ep < 0 && shift == 1)
 			{
-				exsize = 2;
+				shift = 2;
 			}
-			else if (ep < 0 && exsize == 2)
+			else if (ep < 0 && shift == 2)
             {
-                exsize = 1;
+                shift = 1;
             }
 
-            // endex points at the '.' in "{0:0.000E+00}". Overwriting it and the next one or two
-            // characters turns "0.000" into "00.00" or "000.0", so the formatter itself shifts the
-            // exponent by one or two.
-            int endex = sss.IndexOf(".");
-			var stire = new StringBuilder(sss);
-			if (exsize == 1)
+            // point is the index of the '.' in "{0:0.000E+00}". Overwriting it and the next one or
+            // two characters turns "0.000" into "00.00" or "000.0", so the formatter itself shifts
+            // the exponent by one or two.
+            int point = format.IndexOf(".");
+			var shiftedFormat = new StringBuilder(format);
+			if (shift == 1)
 			{
 				if (Precision > 0)
 				{
-					stire[endex] = '0';
-					stire[endex + 1] = '.';
+					shiftedFormat[point] = '0';
+					shiftedFormat[point + 1] = '.';
 				}
 				else
 				{
 					// With Precision 0 the format has no digits after the point to swap with, so
 					// the leading digit and a padding "0" are built by hand. The exponent is then
 					// taken from the value divided by 10, which raises it by one.
-					string save21ss = save21[0] + "";
+					string shifted = formatted[0] + "";
 					if (number < 0)
 					{
-						save21ss += save21[1] + "";
+						shifted += formatted[1] + "";
 					}
-					save21ss += "0";
+					shifted += "0";
 					number /= 10.0;
-					save21 = string.Format(Culture, sss, number);
-					save21ss += save21.Substring(save21.IndexOf("E"));
-					return AddCulture(save21ss, number);
+					formatted = string.Format(Culture, format, number);
+					shifted += formatted.Substring(formatted.IndexOf("E"));
+					return AddCulture(shifted, number);
 				}
 			}
 			else
 			{
 				if (Precision > 1)
 				{
-					stire[endex] = '0';
-					stire[endex + 1] = '0';
-					stire[endex + 2] = '.';
+					shiftedFormat[point] = '0';
+					shiftedFormat[point + 1] = '0';
+					shiftedFormat[point + 2] = '.';
 				}
 				else if (Precision == 0)
 				{
-					string save21ss = save21[0] + "";
+					string shifted = formatted[0] + "";
 					if (number < 0)
 					{
-						save21ss += save21[1] + "";
+						shifted += formatted[1] + "";
 					}
-					save21ss += "00";
+					shifted += "00";
 					number /= 100.0;
-					save21 = string.Format(Culture, sss, number);
-					save21ss += save21.Substring(save21.IndexOf("E"));
-					return AddCulture(save21ss, number);
+					formatted = string.Format(Culture, format, number);
+					shifted += formatted.Substring(formatted.IndexOf("E"));
+					return AddCulture(shifted, number);
 				}
 				else if (Precision == 1)
 				{
-					string save21ss = save21[0] + "";
+					string shifted = formatted[0] + "";
 					if (number < 0)
 					{
-						save21ss += save21[1] + "";
+						shifted += formatted[1] + "";
 					}
 					// With Precision 1 only one digit follows the point, so it is copied in front
 					// of the padding zero. The exponent comes from the value divided by 100.
-					endex = save21.IndexOf('.');
-					save21ss += save21[endex+1] + "";
-					save21ss +=  "0";
+					point = formatted.IndexOf('.');
+					shifted += formatted[point+1] + "";
+					shifted +=  "0";
 					number /= 100.0;
-					save21 = string.Format(Culture, sss, number);
-					save21ss += save21.Substring(save21.IndexOf("E"));
-					return AddCulture(save21ss, number);
+					formatted = string.Format(Culture, format, number);
+					shifted += formatted.Substring(formatted.IndexOf("E"));
+					return AddCulture(shifted, number);
 				}
 			}
 	
-			sss = stire.ToString();
-			save21 = string.Format(Culture, sss, number);
-			return AddCulture(save21, number);
+			format = shiftedFormat.ToString();
+			formatted = string.Format(Culture, format, number);
+			return AddCulture(formatted, number);
 		}
 
-		public string AddCulture( string ss, double xx)
+		public string AddCulture( string formatted, double number)
 		{
 			// Exponent strings only need the decimal point swapped. This test has to come before
 			// the currency and general branches, because those insert group separators.
-			if (ss.IndexOf("E") > 0)return ss.Replace(".", NumberSeparator);
+			if (formatted.IndexOf("E") > 0)return formatted.Replace(".", NumberSeparator);
 
 			if (fmtvalue.Equals(NumberFormat2.currency))
 			{
 				// Swapping through the placeholders "D" and "G" keeps "." and "," from overwriting
 				// each other when the separators are exchanged, for example when NumberSeparator
 				// is "," and GroupSeparator is ".".
-				return ss.Replace(".", "D").Replace(",", "G").Replace("D", NumberSeparator).Replace("G", GroupSeparator).Replace("$", Currency);
+				return formatted.Replace(".", "D").Replace(",", "G").Replace("D", NumberSeparator).Replace("G", GroupSeparator).Replace("$", Currency);
 			}
 			else if (fmtvalue.Equals(NumberFormat2.general))
 			{
-				// endex ends up as the number of integer digits minus one, not counting a leading
-				// '-'. niter is how many group separators to insert: "1234567.5" has endex 6 and
-				// niter 2, giving "1,234,567.5".
-				int endex = ss.IndexOf(".");
-				if (endex < 0) endex = ss.Length;
-				endex--;
-				if (ss[0] == '-')
+				// lastDigit ends up as the number of integer digits minus one, not counting a
+				// leading '-'. groups is how many group separators to insert: "1234567.5" has
+				// lastDigit 6 and groups 2, giving "1,234,567.5".
+				int lastDigit = formatted.IndexOf(".");
+				if (lastDigit < 0) lastDigit = formatted.Length;
+				lastDigit--;
+				if (formatted[0] == '-')
 				{
-					endex--;
+					lastDigit--;
 				}
-				int niter = endex / 3;
-				if (niter == 0)
+				int groups = lastDigit / 3;
+				if (groups == 0)
 				{
-					return ss.Replace( ".", NumberSeparator);
+					return formatted.Replace( ".", NumberSeparator);
 				}
-				int jinx = 0;
-				string ssr = "";
-				if (ss[0] == '-')
+				int next = 0;
+				string grouped = "";
+				if (formatted[0] == '-')
 				{
-					ssr = "-";
-					jinx = 1;
+					grouped = "-";
+					next = 1;
 				}
-				for (int i = 0; i < niter; i++)
+				for (int i = 0; i < groups; i++)
 				{
-					ssr += ss[jinx++]+"";
-					// The first group takes 1 + endex % 3 digits, and each later group takes 3.
-					if ((endex % 3 > 0) || (i > 0)) ssr += ss[jinx ++]+ "";
-					if ((endex % 3 > 1) || ( i > 0)) ssr += ss[jinx++] + "";
-					ssr += ",";
+					grouped += formatted[next++]+"";
+					// The first group takes 1 + lastDigit % 3 digits, and each later group takes 3.
+					if ((lastDigit % 3 > 0) || (i > 0)) grouped += formatted[next ++]+ "";
+					if ((lastDigit % 3 > 1) || ( i > 0)) grouped += formatted[next++] + "";
+					grouped += ",";
                 }
 
-				ssr += ss.Substring(jinx);
-				return ssr.Replace(".", "D").Replace(",", "G").Replace("D", NumberSeparator).Replace("G", GroupSeparator);
+				grouped += formatted.Substring(next);
+				return grouped.Replace(".", "D").Replace(",", "G").Replace("D", NumberSeparator).Replace("G", GroupSeparator);
 			}
 			else
 			{
 				// Fix and engineering values with an exponent divisible by 3 end up here. The
-				// value is formatted again from xx with "N" and Culture, so the string from the
-				// format is dropped.
-				CultureInfo MyCultureInfo = Culture;
-				NumberFormatInfo nfi = MyCultureInfo.NumberFormat;
+				// number is formatted again with "N" and Culture, so the string from the format is
+				// dropped.
+				NumberFormatInfo nfi = Culture.NumberFormat;
 				string numformat = "N"+ Precision.ToString();
-				return xx.ToString(numformat, nfi).Replace(".", "D").Replace(",", "G").Replace("D", NumberSeparator).Replace("G", GroupSeparator);
+				return number.ToString(numformat, nfi).Replace(".", "D").Replace(",", "G").Replace("D", NumberSeparator).Replace("G", GroupSeparator);
 			}
 		}
 
@@ -1040,8 +1039,8 @@ namespace RPNScientificControl
 							memory[kk ] = Reader.ReadDouble();
                         }
 						// Stack values are appended to the existing stack rather than replacing it.
-						int temcount = Reader.ReadInt32();
-						for (int i = 0; i < temcount; i++)
+						int count = Reader.ReadInt32();
+						for (int i = 0; i < count; i++)
 						{
 							numberStack.Add(Reader.ReadDouble());
 						}
@@ -1076,17 +1075,17 @@ namespace RPNScientificControl
 		}
 		public bool Paste()
 		{
-			IDataObject ido= Clipboard.GetDataObject();
-			if (ido.GetDataPresent(DataFormats.Text))
+			IDataObject data= Clipboard.GetDataObject();
+			if (data.GetDataPresent(DataFormats.Text))
 			{
-				string dbb=	Clipboard.GetText();
+				string text=	Clipboard.GetText();
 				// Group separators are removed and the calculator's decimal separator is mapped to
 				// the local one before TryParse, which uses the current culture.
-				string dd = dbb.Replace(GroupSeparator, "").Replace( NumberSeparator, LocalNumberSeparator);
-				double ddd;
-				if (double.TryParse(dd, out ddd))
+				string localText = text.Replace(GroupSeparator, "").Replace( NumberSeparator, LocalNumberSeparator);
+				double value;
+				if (double.TryParse(localText, out value))
 				{
-					entry = dd;
+					entry = localText;
 					PushEntry();
 					SetStack();
 					ClearFlags();
@@ -1094,7 +1093,7 @@ namespace RPNScientificControl
 				}
                 else
                 {
-					MessageBox.Show(dbb + " is not a valid number");
+					MessageBox.Show(text + " is not a valid number");
 					return false;
                 }
 			}
