@@ -320,8 +320,7 @@ namespace RPNScientificControl
 					{
 						break;
 					}
-                    double save;
-					 save = numberStack[top];
+                    double save = numberStack[top];
 					numberStack[top] = numberStack[top - 1];
 					numberStack[top - 1] = save;
 					result0 = MyStringFormat(FormatString, numberStack[top]);
@@ -656,8 +655,7 @@ namespace RPNScientificControl
 			// whichever key pushes it.
 			if (entry.Contains(NumberSeparator) == true)
 			{
-				string save21 = entry.Replace(NumberSeparator, ".");
-				entry = save21; 
+				entry = entry.Replace(NumberSeparator, ".");
 			}
             if (exponent.Length > 0)
             {
@@ -665,11 +663,9 @@ namespace RPNScientificControl
                 exp = false;
                 exponent = "";
             }
-            double save16;
             try
             {
-                save16 = double.Parse(entry, (IFormatProvider)Culture);
-                numberStack.Add(save16);
+                numberStack.Add(double.Parse(entry, Culture));
                 
                 // The stack is capped at stackMax − 1 values, dropping the oldest ones from the
                 // bottom.
@@ -682,7 +678,6 @@ namespace RPNScientificControl
             {
                // A string that doesn't parse is discarded without a message, and entry is still
                // cleared.
-               save16 = 0;
             }
 
             entry = "";
@@ -732,8 +727,7 @@ namespace RPNScientificControl
 			{
 				statusText += "GEN:";
 			}
-			string label = string.Format("{0}", Precision);
-			statusText += label;
+			statusText += string.Format("{0}", Precision);
 		}
 		public void SetStack()
 		{
@@ -965,15 +959,14 @@ namespace RPNScientificControl
 				{
 
 					Writer.Write(rad);
-					string sfmt = fmtvalue.ToString();
-					Writer.Write(sfmt);
+					Writer.Write(fmtvalue.ToString());
 					Writer.Write(Precision);
 					Writer.Write(FormatString);
 
 					Writer.Write(tapeText);
 
 					Writer.Write(textBlocKText);
-                    for (int i = 0; i < 10; i++)
+                    for (int i = 0; i < memory.Length; i++)
                     {
 						Writer.Write(memory[i]);
                     }
@@ -1034,7 +1027,7 @@ namespace RPNScientificControl
 						tapeText = Reader.ReadString();
 
 						textBlocKText = Reader.ReadString();
-						for ( int kk = 0; kk < 10; kk++)
+						for ( int kk = 0; kk < memory.Length; kk++)
                         {
 							memory[kk ] = Reader.ReadDouble();
                         }
