@@ -17,7 +17,7 @@ namespace RPNScientificControl
 		public bool rad = true;
 		public string sumText = "";
 		public int Precision = 6;
-		public string textBlocKText = "0.00";
+		public string textBlockText = "0.00";
 		public string result0 = "0";
 		public string result1 = "0";
 		public string result2 = "0";
@@ -46,8 +46,8 @@ namespace RPNScientificControl
 		private string square = "x²" + " ";
 		private string e2x = "e^" + " ";
 		private string ten2x = "10^" + " ";
-		private string log2 = "log" + " ";
-		private string ln2 = "ln" + " ";
+		private string log = "log" + " ";
+		private string ln = "ln" + " ";
 		private string root = "√" + "  ";
 		private string invx = "1/x" + " ";
 		private string asin = "sin¯¹" + " ";
@@ -405,7 +405,7 @@ namespace RPNScientificControl
 					else
 					{
 						result = Math.Log10(xx);
-						action = log2;
+						action = log;
 					}
                     break;
                 case "buttonLN":
@@ -421,7 +421,7 @@ namespace RPNScientificControl
 					else
 					{
 						result = Math.Log(xx);
-						action = ln2;
+						action = ln;
 					}
                     break;
                 case "buttonInverse":
@@ -965,7 +965,7 @@ namespace RPNScientificControl
 
 					Writer.Write(tapeText);
 
-					Writer.Write(textBlocKText);
+					Writer.Write(textBlockText);
                     for (int i = 0; i < memory.Length; i++)
                     {
 						Writer.Write(memory[i]);
@@ -1026,7 +1026,7 @@ namespace RPNScientificControl
 						FormatString = Reader.ReadString();
 						tapeText = Reader.ReadString();
 
-						textBlocKText = Reader.ReadString();
+						textBlockText = Reader.ReadString();
 						for ( int kk = 0; kk < memory.Length; kk++)
                         {
 							memory[kk ] = Reader.ReadDouble();
