@@ -758,10 +758,6 @@ namespace RPNScientificControl
 			{
 				result1 = MyStringFormat(FormatString, 0);
 			}
-			if (top >=0)
-			{
-				result0 = MyStringFormat(FormatString,numberStack[top]);
-			}
 			if (top >= 0)
 			{
 				result0 = MyStringFormat(FormatString, numberStack[top]);
