@@ -39,17 +39,17 @@ namespace RPNScientificControl
 					// here and never reaches the second switch.
 					switch(e.KeyValue)
 					{
-						case 189:  // minus hit
+						case (int)Keys.OemMinus:
 							RV.Process(2, "buttonMinus");
 							e.Handled = true;
 							return;
 
-						case 191: // division hit
+						case (int)Keys.OemQuestion: // division hit
 							RV.Process(2, "buttonDivide");
 							e.Handled = true;
 							return;
 
-						case 190:  // decimal
+						case (int)Keys.OemPeriod:
 							RV.Process(0, "buttonDecimal");
 							e.Handled = true;
 							return;
@@ -270,14 +270,14 @@ namespace RPNScientificControl
 				}
 
 				// shift key was pressed; Mono adds the Shift bit to KeyValue, so the code is read alone
-				switch((int)e.KeyCode)
+				switch(e.KeyCode)
 				{
-					case 187:
+					case Keys.Oemplus:
 						RV.Process(2, "buttonPlus");
 						e.Handled = true;
 						break;
 
-					case 188:
+					case Keys.Oemcomma:
 						RV.PRM.ProcessBack();
 						RV.UpdateResults();
 						e.Handled = true;
