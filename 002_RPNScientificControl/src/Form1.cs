@@ -8,7 +8,7 @@ namespace RPNScientificControl
 {
    public partial class Form1 : Form
    {
-      Point Location;
+      Point SavedLocation;
       string FileName;
 
       public Form1( )
@@ -19,7 +19,7 @@ namespace RPNScientificControl
          StartPosition = FormStartPosition.Manual;
          // Manual start position is set first so the Left/Top read from the file take effect; a
          // missing file falls back to 100,100.
-         if ( !ReadDate( FileName ) )
+         if ( !ReadData( FileName ) )
          {
             Left = 100;
             Top = 100;
@@ -35,10 +35,10 @@ namespace RPNScientificControl
          // ActiveForm can be null at close time, so the form's own position is used instead.
          Form active = ActiveForm ?? this;
          // A minimized window stands off the screen, so the place it restores to is saved.
-         Location = active.WindowState == FormWindowState.Minimized ? active.RestoreBounds.Location : active.Location;
+         SavedLocation = active.WindowState == FormWindowState.Minimized ? active.RestoreBounds.Location : active.Location;
 
-         Left = Location.X;
-         Top  = Location.Y;
+         Left = SavedLocation.X;
+         Top  = SavedLocation.Y;
          StoreData( FileName );
 
          base.OnClosed( e );
@@ -69,7 +69,7 @@ namespace RPNScientificControl
 
       }
 
-      public bool ReadDate( string FileName )
+      public bool ReadData( string FileName )
       {
          if ( File.Exists( FileName ) )
          {
