@@ -626,9 +626,9 @@ namespace RPNScientificControl
 			SettingsUpdate = false;
 		}
   
-		private void MathError(string em)
+		private void MathError(string message)
 		{
-			MessageBox.Show(em);
+			MessageBox.Show(message);
 		}
 
 		private double Pop()
