@@ -46,6 +46,15 @@ public class TapeClipboardSettingsKeyboardTests
 			Assert.Equal("12a is not a valid number", Calc.Message(() => c.View.ProcessPaste()));
 			Assert.Equal(new[] { "1,234.5", "1,234.5", "0" }, new[] { c["labelX"], c["labelY"], c["labelZ"] });
 		}
+		// A pasted entry keeps the chosen separators when they differ from the culture's.
+		using (var c = new Calc(culture: "de-DE"))
+		{
+			string guide;
+			c.Choose(out guide, "radioButtonCommaandPeriod");
+			Clipboard.SetText("3.25");
+			c.View.ProcessPaste();
+			Assert.Equal("3.25", c["labelX"]);
+		}
 	}
 
 	[Fact]

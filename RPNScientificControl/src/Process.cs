@@ -1074,7 +1074,7 @@ namespace RPNScientificControl
 				double value;
 				if (double.TryParse(localText, out value))
 				{
-					entry = localText;
+					entry = text.Replace(GroupSeparator, "");
 					PushEntry();
 					SetStack();
 					ClearFlags();
